@@ -1,0 +1,56 @@
+using System;
+
+namespace CodeQuest10
+{
+    class SimpleNPC
+    {
+        private string name;
+        private string bark1;
+        private string bark2;
+
+        public SimpleNPC()
+        {
+            name = "Monty";
+            bark1 = "I'm glad to be on this adventure with you.";
+            bark2 = "I really hope this adventure is over before dinner.";
+        }
+
+        /// <summary>
+        /// Arguments are stored as given, with no checks for null or empty text.
+        /// </summary>
+        public SimpleNPC(string nameIn, string bark1In, string bark2In)
+        {
+            name = nameIn;
+            bark1 = bark1In;
+            bark2 = bark2In;
+        }
+
+        public string GetName()
+        {
+            return name;
+        }
+
+        public string TalkToMe()
+        {
+            Random random = new Random();
+            // Next excludes its upper bound, so this yields 1 to 100.
+            int barkSelector = random.Next(1, 101);
+
+            // Values 1 to 49 pick bark1 and 50 to 100 pick bark2, giving 49 and 51 chances in 100.
+            if (barkSelector < 50)
+                return bark1;
+            else
+                return bark2;
+        }
+
+        public void ChangeBark1(string bark1In)
+        {
+            bark1 = bark1In;
+        }
+
+        public void ChangeBark2(string bark2In)
+        {
+            bark2 = bark2In;
+        }
+    }
+}
