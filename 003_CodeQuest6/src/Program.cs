@@ -35,7 +35,7 @@ namespace CodeQuest6
             Console.WriteLine("The potion restores " + healthPotion + " health.");
             Console.WriteLine();
             Console.WriteLine("Your hero clumsily falls into a deadly trap!!");
-            Console.WriteLine("The potion does " + trapDamage + " damage.");
+            Console.WriteLine("The trap does " + trapDamage + " damage.");
 
             //Adjust Hero Helath
             heroHealth = heroHealth - zombieDamage;
