@@ -98,7 +98,8 @@ namespace CodeQuest.Tests
 
             Match monster = Regex.Match(output, "The (zombie|vampire) attacks for (\\d+) damage\\.");
             int damage = int.Parse(monster.Groups[2].Value);
-            Assert.InRange(damage, monster.Groups[1].Value == "zombie" ? 10 : 15, monster.Groups[1].Value == "zombie" ? 30 : 25);
+            bool zombie = monster.Groups[1].Value == "zombie";
+            Assert.InRange(damage, zombie ? 10 : 15, zombie ? 30 : 25);
             int potion = 0;
             Assert.Equal(potionFound, output.Contains("Your hero finds a delicious, health potion..."));
             if (potionFound)
@@ -131,11 +132,11 @@ namespace CodeQuest.Tests
         {
             string output = Run("CodeQuest11", "Onward!\nStay close.\n");
 
-            string[] before = output.Split("Let's change that first sentiment: ");
-            Assert.Equal(2, before.Length);
-            string[] monty = Said(before[0], "Monty");
-            string[] zelda = Said(before[0], "Zelda");
-            string[] zeldaAfter = Said(before[1], "Zelda");
+            string[] halves = output.Split("Let's change that first sentiment: ");
+            Assert.Equal(2, halves.Length);
+            string[] monty = Said(halves[0], "Monty");
+            string[] zelda = Said(halves[0], "Zelda");
+            string[] zeldaAfter = Said(halves[1], "Zelda");
             Assert.Equal(5, monty.Length);
             Assert.All(monty, line => Assert.Contains(line, new[] { "I'm glad to be on this adventure with you.", "I really hope this adventure is over before dinner." }));
             Assert.Equal(5, zelda.Length);
