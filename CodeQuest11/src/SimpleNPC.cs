@@ -31,11 +31,11 @@ internal class SimpleNPC
 		public string TalkToMe()
 		{
 			Random rnd = new Random();
-			// The upper bound is exclusive, so n runs 1 to 100: values 1 to 49 pick bark1 (49 in
+			// The upper bound is exclusive, so barkSelector runs 1 to 100: values 1 to 49 pick bark1 (49 in
 			// 100) and 50 to 100 pick bark2 (51 in 100).
-			int n = rnd.Next(1, 101);
+			int barkSelector = rnd.Next(1, 101);
 
-			if (n < 50)
+			if (barkSelector < 50)
 				return bark1;
 			else
 				return bark2;
