@@ -22,9 +22,7 @@ namespace CodeQuest3
             Console.WriteLine();
 
 
-            string PlayerName = characterName;
-
-            Console.WriteLine("Welcome to the adventure  " + PlayerName);
+            Console.WriteLine("Welcome to the adventure  " + characterName);
 
         }
     }
